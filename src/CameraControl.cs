@@ -14,7 +14,7 @@ public class CameraControl : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Copies the whole target position, including z, and offset is never applied.
-        transform.position = target.position;
+        // Follows the target in x and y with the offset applied, keeping the camera's own depth.
+        transform.position = new Vector3(target.position.x+offset.x, target.position.y+offset.y, transform.position.z);
     }
 }

@@ -34,6 +34,7 @@ namespace UnityEngine
 
     public struct Vector2
     {
+        public float x, y;
     }
 
     public enum KeyCode { A, D, S, W }

@@ -40,11 +40,12 @@ public class JobTests
     }
 
     [Fact]
-    public void CameraTakesItsTargetsWholePosition()
+    public void CameraFollowsItsTargetWithTheOffsetAndKeepsItsDepth()
     {
-        CameraControl cameraControl = new CameraControl { target = new Transform { position = new Vector3(1, 2, -10) } };
+        CameraControl cameraControl = new CameraControl { target = new Transform { position = new Vector3(1, 2, 0) }, offset = new Vector2 { x = 0.5f, y = -1 } };
+        cameraControl.transform.position = new Vector3(0, 0, -10);
         Frame(cameraControl, "");
-        Assert.Equal("(1.00, 2.00, -10.00)", cameraControl.transform.position.ToString());
+        Assert.Equal("(1.50, 1.00, -10.00)", cameraControl.transform.position.ToString());
     }
 
     [Fact]
